@@ -112,7 +112,7 @@ namespace DuctCalculation20201219
             kayipunit = kayipunitpicker.Items[kayipunitpicker.SelectedIndex];
         }
 
-        private void hesap_Clicked(object sender, EventArgs e)
+        private void hesap_Clicked(object sender, EventArgs eventArgs)
         {
             // Each switch pair below is checked on its own, not as else-if, so with more than two
             // switches on several blocks run in turn and later blocks overwrite fields written by

@@ -139,6 +139,15 @@ namespace DuctCalculation20201219
         public double Re;
 
         /// <summary>
+        /// The views that InitializeComponent in Page07elbowrec.3.xaml.cs creates and wires.
+        /// </summary>
+        private Image kanatsizdirsek, kanatlidirsekbir, kanatlidirsekiki, kanatlidirsekuc;
+        private Label kanata, kanatb, kanatc, kanatd, aci;
+        private RoundedEntry entrya, entryb, entryc, entryd, entryaci, entryakenar, entrybkenar, entryr, entrydebi, entrykayip;
+        private Picker kanataunitpicker, kanatbunitpicker, kanatcunitpicker, kanatdunitpicker, akenarunitpicker, bkenarunitpicker, radiusunitpicker, debiunitpicker, kayipunitpicker;
+        private Button hesap;
+
+        /// <summary>
         /// Builds the page for one unit system. The order matters: InitializeComponent must run
         /// first because every later line touches controls it creates.
         /// </summary>
