@@ -881,9 +881,9 @@ namespace DuctCalculation20201219
 
 
 
-                // Reduces to A, B and velocity all on. This mirror finds A from B via
+                // Reduces to B, flow and velocity all on. This mirror finds A from B via
                 // orandbv/oranabv, then pressure drop.
-                if (switchb.IsToggled == switcha.IsToggled && switchb.IsToggled && switchv.IsToggled)
+                if (switchb.IsToggled == switchq.IsToggled && switchb.IsToggled && switchv.IsToggled)
                 {
 
 
