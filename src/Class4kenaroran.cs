@@ -1,9 +1,9 @@
 namespace DuctCalculation20201219
 {
     /// <summary>
-    /// Sorts the slope shape factor into the table interval kO1 to kO2, lower end included.
-    /// Class6surkat interpolates between these two bounds. A negative input matches no branch and
-    /// leaves both bounds at 0.
+    /// Sorts the slope shape factor into the table interval kO1 to kO2, lower end included (8
+    /// itself falls in 6 to 8). Class6surkat interpolates between these two bounds. A negative
+    /// input matches no branch and leaves both bounds at 0.
     /// </summary>
     class Class4kenaroran
     {
@@ -62,14 +62,14 @@ namespace DuctCalculation20201219
                 kO1 = 5;
                 kO2 = 6;
             }
-            if (6 <= kO && kO < 8)
+            if (6 <= kO && kO <= 8)
             {
                 kO1 = 6;
                 kO2 = 8;
             }
             // Above 8 the upper bound is the input itself, so the slope fraction is 1 and the kO1
             // = 8 table row is used unchanged.
-            if (8 <= kO)
+            if (8 < kO)
             {
                 kO1 = 8;
                 kO2 = kO;

@@ -1,8 +1,8 @@
 namespace DuctCalculation20201219
 {
     /// <summary>
-    /// Sorts the spread shape factor into the table interval cO1 to cO2, lower end included. A
-    /// negative input leaves both bounds at 0.
+    /// Sorts the spread shape factor into the table interval cO1 to cO2, lower end included (4
+    /// itself falls in 2 to 4). A negative input leaves both bounds at 0.
     /// </summary>
     class Class5caporan
     {
@@ -36,14 +36,14 @@ namespace DuctCalculation20201219
                 cO1 = 1.5;
                 cO2 = 2;
             }
-            if (2 <= cO && cO < 4)
+            if (2 <= cO && cO <= 4)
             {
                 cO1 = 2;
                 cO2 = 4;
             }
             // Above 4 the upper bound is the input itself, so the spread fraction is 1 and the cO1
             // = 4 entries apply.
-            if (4 <= cO)
+            if (4 < cO)
             {
                 cO1 = 4;
                 cO2 = cO;

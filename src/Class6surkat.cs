@@ -143,9 +143,9 @@ namespace DuctCalculation20201219
             else if (cO1 == 0.75 && kO1 == 1)
             {
                 T1 = 0.44;
-                T2 = 0.19;
+                T2 = 0.21;
                 T3 = 0.40;
-                T4 = 0.18;
+                T4 = 0.19;
             }
             else if (cO1 == 0.75 && kO1 == 1.5)
             {
@@ -361,7 +361,7 @@ namespace DuctCalculation20201219
             {
                 T1 = 0.18;
                 T2 = 0.08;
-                T3 = 0.18;
+                T3 = 0.16;
                 T4 = 0.07;
             }
             else if (cO1 == 2 && kO1 == 0.75)
