@@ -258,13 +258,13 @@ namespace DuctCalculation20201219
                 entrykayip.Text = null;
 
                 // L may not be shorter than 2R + b. A shorter value is replaced and written back
-                // into the entry, so the page shows the length actually used. For example, R = 20
-                // cm and b = 30 cm force L up to at least 70 cm.
+                // into the entry in the L picker's unit, so the page shows the length actually
+                // used. For example, R = 20 cm and b = 30 cm force L up to at least 70 cm.
                 if (Ll < 2 * Rr + bkenar)
                 {
                     Ll = 2 * Rr + bkenar;
                     entryl.Text = null;
-                    entryl.Text += Ll.ToString();
+                    entryl.Text += (lunit == "mm" ? Ll * 10 : lunit == "m" ? Ll / 100 : lunit == "inch" ? Ll / 2.54 : Ll).ToString();
                 }
                 A = akenar * bkenar;
                 U = 2 * (akenar + bkenar);

@@ -166,12 +166,13 @@ namespace DuctCalculation20201219
                 // parse failure above this point leaves the previous result on screen.
                 entrykayip.Text = null;
                 // Ll is raised to at least 2 * Rr + Dd, which is twice the diameter. The raised
-                // value is written back into the L field so the user sees what was used.
+                // value is written back into the L field, in the L picker's unit, so the user sees
+                // what was used.
                 if (Ll < 2 * Rr + Dd)
                 {
                     Ll = 2 * Rr + Dd;
                     entryl.Text = null;
-                    entryl.Text += Ll;
+                    entryl.Text += lunit == "mm" ? Ll * 10 : lunit == "m" ? Ll / 100 : lunit == "inch" ? Ll / 2.54 : Ll;
                 }
                 // Dd is in cm, so it is divided by 100 to get the cross-section area in m². A 20
                 // cm duct gives about 0.0314 m².
