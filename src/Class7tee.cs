@@ -22,7 +22,7 @@ namespace DuctCalculation20201219
         public double T3;
         public double T4;
         /// <summary>
-        /// Accepted ranges are 0.2 &lt;= hizoran &lt; 1.8 and 0.001 &lt;= debioran &lt; 0.9.
+        /// Accepted ranges are 0.2 &lt;= hizoran &lt;= 1.8 and 0.001 &lt;= debioran &lt;= 0.9.
         /// Outside them the bounds stay at their default of 0, no corner row matches, and the
         /// divisions in the final formula become 0/0 or x/0, so surkat is not a finite number.
         /// </summary>
@@ -66,7 +66,7 @@ namespace DuctCalculation20201219
                 hizoran1 = 1.4;
                 hizoran2 = 1.6;
             }
-            else if (hizoran >= 1.6 && hizoran < 1.8)
+            else if (hizoran >= 1.6 && hizoran <= 1.8)
             {
                 hizoran1 = 1.6;
                 hizoran2 = 1.8;
@@ -115,7 +115,7 @@ namespace DuctCalculation20201219
                 debioran2 = 0.8;
             }
 
-            else if (debioran >= 0.8 && debioran < 0.9)
+            else if (debioran >= 0.8 && debioran <= 0.9)
             {
                 debioran1 = 0.8;
                 debioran2 = 0.9;

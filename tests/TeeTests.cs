@@ -1,0 +1,54 @@
+using Xunit;
+
+namespace DuctCalculation20201219.Tests
+{
+    /// <summary>
+    /// Page11teerec and Page12teeround, and the Class7tee table behind them.
+    /// </summary>
+    public class TeeTests
+    {
+        static string RectangularLoss(string a1, string b1, string a3, string b3, string flow1, string flow3)
+        {
+            var phone = Screen.Open("SI METRIC-cm", "rectangular", "fittings", "tee");
+            phone.Type("entrya1kenar", a1);
+            phone.Type("entryb1kenar", b1);
+            phone.Type("entrya3kenar", a3);
+            phone.Type("entryb3kenar", b3);
+            phone.Type("entrydebi1", flow1);
+            phone.Type("entrydebi3", flow3);
+            phone.Tap("hesap");
+            return phone.Text("entrykayip");
+        }
+
+        static string RoundLoss(string d1, string d3, string flow1, string flow3)
+        {
+            var phone = Screen.Open("SI METRIC-cm", "round", "fittings", "tee");
+            phone.Type("entryd1cap", d1);
+            phone.Type("entryd3cap", d3);
+            phone.Type("entrydebi1", flow1);
+            phone.Type("entrydebi3", flow3);
+            phone.Tap("hesap");
+            return phone.Text("entrykayip");
+        }
+
+        [Fact]
+        public void RectangularTee()
+        {
+            Assert.Equal("19.04", RectangularLoss("60", "40", "30", "30", "5000", "1500"));
+        }
+
+        [Fact]
+        public void RoundTee()
+        {
+            Assert.Equal("31.9", RoundLoss("40", "25", "4000", "1200"));
+        }
+
+        [Fact]
+        public void LastRowsOfTheTeeTableGiveFiniteLosses()
+        {
+            // A flow ratio Q3 / Q1 of exactly 0.9, then a velocity ratio V3 / V1 of exactly 1.8.
+            Assert.Equal("3.75", RectangularLoss("20", "20", "20", "20", "300", "270"));
+            Assert.Equal("4.99", RoundLoss("40", "20", "1000", "450"));
+        }
+    }
+}
