@@ -180,6 +180,18 @@ namespace DuctCalculation20201219
                 {
                     boy = Convert.ToDouble(entryl.Text);
                 }
+                if (lunit == "mm")
+                {
+                    boy = boy / 10;
+                }
+                if (lunit == "m")
+                {
+                    boy = boy * 100;
+                }
+                if (lunit == "inch")
+                {
+                    boy = boy * 2.54;
+                }
                 // The result is cleared first because each unit branch appends to the text with
                 // +=.
                 entrykayip.Text = null;
