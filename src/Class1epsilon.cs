@@ -12,13 +12,22 @@ namespace DuctCalculation20201219
         public double eEb2;
         public Class1epsilon(double eEb)
         {
+            Bracket(tablo, eEb, out eEb1, out eEb2);
+        }
+
+        /// <summary>
+        /// The two consecutive values of tablo around x, lower one included. Below the first value
+        /// the first two are given; from the last value on, the last one and 2x above it.
+        /// </summary>
+        internal static void Bracket(double[] tablo, double x, out double lower, out double upper)
+        {
             int i = 0;
-            while (i < tablo.Length - 1 && tablo[i + 1] <= eEb)
+            while (i < tablo.Length - 1 && tablo[i + 1] <= x)
             {
                 i++;
             }
-            eEb1 = tablo[i];
-            eEb2 = i < tablo.Length - 1 ? tablo[i + 1] : 2 * eEb;
+            lower = tablo[i];
+            upper = i < tablo.Length - 1 ? tablo[i + 1] : 2 * x;
         }
     }
 }

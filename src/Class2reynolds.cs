@@ -12,13 +12,7 @@ namespace DuctCalculation20201219
         public double re2;
         public Class2reynolds(double Re)
         {
-            int i = 0;
-            while (i < tablo.Length - 1 && tablo[i + 1] <= Re)
-            {
-                i++;
-            }
-            re1 = tablo[i];
-            re2 = i < tablo.Length - 1 ? tablo[i + 1] : 2 * Re;
+            Class1epsilon.Bracket(tablo, Re, out re1, out re2);
         }
     }
 }

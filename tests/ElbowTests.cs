@@ -17,12 +17,7 @@ namespace DuctCalculation20201219.Tests
 
         static double RectangularLoss(string unit, string a, string b, string radius, string flow)
         {
-            var phone = OpenRectangular(unit);
-            phone.Type("entryakenar", a);
-            phone.Type("entrybkenar", b);
-            phone.Type("entryr", radius);
-            phone.Type("entrydebi", flow);
-            phone.Tap("hesap");
+            var phone = OpenRectangular(unit).Calculate("entryakenar", a, "entrybkenar", b, "entryr", radius, "entrydebi", flow);
             return double.Parse(phone.Text("entrykayip"));
         }
 
@@ -38,11 +33,7 @@ namespace DuctCalculation20201219.Tests
             var phone = OpenRectangular();
             phone.Pick("3", "1");
             Assert.Equal("Picker: 1 [OK/CANCEL]", phone.Alerts.Single());
-            phone.Type("entryakenar", "40");
-            phone.Type("entrybkenar", "20");
-            phone.Type("entryr", "10");
-            phone.Type("entrydebi", "1000");
-            phone.Tap("hesap");
+            phone.Calculate("entryakenar", "40", "entrybkenar", "20", "entryr", "10", "entrydebi", "1000");
             Assert.Equal("8", phone.Text("entrya"));
             Assert.Equal("12", phone.Text("entryb"));
             Assert.Equal("2.05", phone.Text("entrykayip"));
@@ -51,10 +42,7 @@ namespace DuctCalculation20201219.Tests
         [Fact]
         public void RoundElbow()
         {
-            var phone = Screen.Open("SI METRIC-cm", "round", "fittings", "dirsek");
-            phone.Type("enterycap", "20");
-            phone.Type("entrydebi", "1000");
-            phone.Tap("hesap");
+            var phone = Screen.Open("SI METRIC-cm", "round", "fittings", "dirsek").Calculate("enterycap", "20", "entrydebi", "1000");
             Assert.Equal("11.94", phone.Text("entrykayip"));
         }
 

@@ -8,10 +8,10 @@ namespace DuctCalculation20201219.Tests
     /// </summary>
     public class RectangularDuctTests
     {
-        static Stubs.Phone Open(params string[] togglesOffOn)
+        static Stubs.Phone Open(params string[] toggles)
         {
             var phone = Screen.Open("SI METRIC-cm", "rectangular", "duct");
-            foreach (var toggle in togglesOffOn)
+            foreach (var toggle in toggles)
             {
                 phone.Toggle(toggle);
             }
@@ -21,49 +21,32 @@ namespace DuctCalculation20201219.Tests
         [Fact]
         public void SidesAndFlowGiveVelocityAndPressureDrop()
         {
-            var phone = Open();
-            phone.Type("entryakenar", "40");
-            phone.Type("entrybkenar", "20");
-            phone.Type("entrydebi", "3600");
-            phone.Tap("hesap");
+            var phone = Open().Calculate("entryakenar", "40", "entrybkenar", "20", "entrydebi", "3600");
             Assert.Equal("15.43", phone.Text("entryhiz"));
-            Assert.Equal(10, double.Parse(phone.Text("entrykayip")), 0);
+            Assert.Equal("10", phone.Text("entrykayip"));
         }
 
         [Fact]
         public void BFlowAndVelocityGiveAAndPressureDrop()
         {
-            var phone = Open("switcha", "switchv");
-            phone.Type("entrybkenar", "20");
-            phone.Type("entrydebi", "3600");
-            phone.Type("entryhiz", "15.43");
-            phone.Tap("hesap");
+            var phone = Open("switcha", "switchv").Calculate("entrybkenar", "20", "entrydebi", "3600", "entryhiz", "15.43");
             Assert.Equal("40", phone.Text("entryakenar"));
-            Assert.Equal(10, double.Parse(phone.Text("entrykayip")), 0);
+            Assert.Equal("10", phone.Text("entrykayip"));
         }
 
         [Fact]
         public void SidesAndVelocityGiveFlowWhateverTheFlowEntryHeld()
         {
-            var phone = Open("switchq", "switchv");
-            phone.Type("entryakenar", "40");
-            phone.Type("entrybkenar", "20");
-            phone.Type("entrydebi", "1000");
-            phone.Type("entryhiz", "15.43");
-            phone.Tap("hesap");
+            var phone = Open("switchq", "switchv").Calculate("entryakenar", "40", "entrybkenar", "20", "entrydebi", "1000", "entryhiz", "15.43");
             Assert.Equal("40", phone.Text("entryakenar"));
             Assert.Equal("3,600", phone.Text("entrydebi"));
-            Assert.Equal(10, double.Parse(phone.Text("entrykayip")), 0);
+            Assert.Equal("10", phone.Text("entrykayip"));
         }
 
         [Fact]
         public void AFlowAndPressureDropGiveBThroughTheDiameterTable()
         {
-            var phone = Open("switchb", "switchp");
-            phone.Type("entryakenar", "40");
-            phone.Type("entrydebi", "3600");
-            phone.Type("entrykayip", "10");
-            phone.Tap("hesap");
+            var phone = Open("switchb", "switchp").Calculate("entryakenar", "40", "entrydebi", "3600", "entrykayip", "10");
             Assert.Equal("19", phone.Text("entrybkenar"));
             Assert.Equal("16.12", phone.Text("entryhiz"));
         }

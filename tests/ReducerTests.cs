@@ -8,53 +8,43 @@ namespace DuctCalculation20201219.Tests
     /// </summary>
     public class ReducerTests
     {
-        static Stubs.Phone Calculate(Stubs.Phone phone, params string[] handlesAndTexts)
-        {
-            for (int i = 0; i < handlesAndTexts.Length; i += 2)
-            {
-                phone.Type(handlesAndTexts[i], handlesAndTexts[i + 1]);
-            }
-            phone.Tap("hesap");
-            return phone;
-        }
-
         [Fact]
         public void RectangularReducer()
         {
-            var phone = Calculate(Screen.Open("SI METRIC-cm", "rectangular", "fittings", "reducer"),
-                "entryl", "30", "entrya1kenar", "60", "entryb1kenar", "40", "entrya2kenar", "40", "entryb2kenar", "30", "entrydebi", "3000");
+            var phone = Screen.Open("SI METRIC-cm", "rectangular", "fittings", "reducer")
+                .Calculate("entryl", "30", "entrya1kenar", "60", "entryb1kenar", "40", "entrya2kenar", "40", "entryb2kenar", "30", "entrydebi", "3000");
             Assert.Equal("1.94", phone.Text("entrykayip"));
         }
 
         [Fact]
         public void RoundReducer()
         {
-            var phone = Calculate(Screen.Open("SI METRIC-cm", "round", "fittings", "reducer"),
-                "entryl", "30", "entryd1cap", "50", "entryd2cap", "35", "entrydebi", "3000");
+            var phone = Screen.Open("SI METRIC-cm", "round", "fittings", "reducer")
+                .Calculate("entryl", "30", "entryd1cap", "50", "entryd2cap", "35", "entrydebi", "3000");
             Assert.Equal("2.2", phone.Text("entrykayip"));
         }
 
         [Fact]
         public void RectangularToRound()
         {
-            var phone = Calculate(Screen.Open("SI METRIC-cm", "rectangular", "fittings", "transform"),
-                "entrya1kenar", "40", "entryb1kenar", "20", "entryd2cap", "30", "entrydebi", "1500");
+            var phone = Screen.Open("SI METRIC-cm", "rectangular", "fittings", "transform")
+                .Calculate("entrya1kenar", "40", "entryb1kenar", "20", "entryd2cap", "30", "entrydebi", "1500");
             Assert.Equal("2.14", phone.Text("entrykayip"));
         }
 
         [Fact]
         public void RectangularExtension()
         {
-            var phone = Calculate(Screen.Open("SI METRIC-cm", "rectangular", "fittings", "extension"),
-                "entryl", "30", "entrya1kenar", "40", "entryb1kenar", "30", "entrya2kenar", "60", "entryb2kenar", "40", "entrydebi", "3000");
+            var phone = Screen.Open("SI METRIC-cm", "rectangular", "fittings", "extension")
+                .Calculate("entryl", "30", "entrya1kenar", "40", "entryb1kenar", "30", "entrya2kenar", "60", "entryb2kenar", "40", "entrydebi", "3000");
             Assert.Equal("1.94", phone.Text("entrykayip"));
         }
 
         [Fact]
         public void RoundExtensionReadsTheLengthInItsUnit()
         {
-            var phone = Calculate(Screen.Open("SI METRIC-mm", "round", "fittings", "extension"),
-                "entryl", "100", "entryd1cap", "200", "entryd2cap", "400", "entrydebi", "1000");
+            var phone = Screen.Open("SI METRIC-mm", "round", "fittings", "extension")
+                .Calculate("entryl", "100", "entryd1cap", "200", "entryd2cap", "400", "entrydebi", "1000");
             Assert.Equal("7.84", phone.Text("entrykayip"));
         }
     }

@@ -18,5 +18,18 @@ namespace DuctCalculation20201219.Tests
             }
             return phone;
         }
+
+        /// <summary>
+        /// Types each text into the entry named before it, then taps CALCULATION.
+        /// </summary>
+        public static Phone Calculate(this Phone phone, params string[] handlesAndTexts)
+        {
+            for (int i = 0; i < handlesAndTexts.Length; i += 2)
+            {
+                phone.Type(handlesAndTexts[i], handlesAndTexts[i + 1]);
+            }
+            phone.Tap("hesap");
+            return phone;
+        }
     }
 }

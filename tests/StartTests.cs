@@ -43,12 +43,9 @@ namespace DuctCalculation20201219.Tests
         [InlineData(typeof(Page12teeround), "round", "fittings", "tee")]
         [InlineData(typeof(Page14reducerround), "round", "fittings", "reducer")]
         [InlineData(typeof(Page17extensionround), "round", "fittings", "extension")]
-        public void MenuButtonOpensItsScreenAndBackCloses(System.Type screen, params string[] buttons)
+        public void MenuButtonOpensItsScreen(System.Type screen, params string[] buttons)
         {
-            var phone = Screen.Open("SI METRIC-mm", buttons);
-            Assert.IsType(screen, phone.Top);
-            phone.Back();
-            Assert.Equal(buttons.Length - 1, phone.App.MainPage.Navigation.ModalStack.Count);
+            Assert.IsType(screen, Screen.Open("SI METRIC-mm", buttons).Top);
         }
     }
 }

@@ -9,26 +9,16 @@ namespace DuctCalculation20201219.Tests
     {
         static string RectangularLoss(string a1, string b1, string a3, string b3, string flow1, string flow3)
         {
-            var phone = Screen.Open("SI METRIC-cm", "rectangular", "fittings", "tee");
-            phone.Type("entrya1kenar", a1);
-            phone.Type("entryb1kenar", b1);
-            phone.Type("entrya3kenar", a3);
-            phone.Type("entryb3kenar", b3);
-            phone.Type("entrydebi1", flow1);
-            phone.Type("entrydebi3", flow3);
-            phone.Tap("hesap");
-            return phone.Text("entrykayip");
+            return Screen.Open("SI METRIC-cm", "rectangular", "fittings", "tee")
+                .Calculate("entrya1kenar", a1, "entryb1kenar", b1, "entrya3kenar", a3, "entryb3kenar", b3, "entrydebi1", flow1, "entrydebi3", flow3)
+                .Text("entrykayip");
         }
 
         static string RoundLoss(string d1, string d3, string flow1, string flow3)
         {
-            var phone = Screen.Open("SI METRIC-cm", "round", "fittings", "tee");
-            phone.Type("entryd1cap", d1);
-            phone.Type("entryd3cap", d3);
-            phone.Type("entrydebi1", flow1);
-            phone.Type("entrydebi3", flow3);
-            phone.Tap("hesap");
-            return phone.Text("entrykayip");
+            return Screen.Open("SI METRIC-cm", "round", "fittings", "tee")
+                .Calculate("entryd1cap", d1, "entryd3cap", d3, "entrydebi1", flow1, "entrydebi3", flow3)
+                .Text("entrykayip");
         }
 
         [Fact]
