@@ -125,13 +125,9 @@ namespace DuctCalculation20201219.Stubs
         }
 
         /// <summary>
-        /// The text of an entry or label, as the user reads it.
+        /// The text of an entry, as the user reads it.
         /// </summary>
-        public string Text(string handle)
-        {
-            var view = Find(handle);
-            return view is Entry entry ? entry.Text : ((Label)view).Text;
-        }
+        public string Text(string handle) => ((Entry)Find(handle)).Text;
 
         public void Tap(string handle)
         {

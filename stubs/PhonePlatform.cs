@@ -35,7 +35,6 @@ namespace DuctCalculation20201219.Stubs
                 case NamedSize.Large: return 20;
                 case NamedSize.Subtitle: return 18;
                 case NamedSize.Title: return 24;
-                case NamedSize.Header: return 14;
                 default: return 14;
             }
         }
