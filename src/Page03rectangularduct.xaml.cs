@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 
 
@@ -135,7 +136,7 @@ namespace DuctCalculation20201219
         private void Entry_TextChanged(object sender, TextChangedEventArgs e)
         {
             var s = sender as Entry;
-            if (e.NewTextValue != null & e.NewTextValue != "" && Double.TryParse(e.NewTextValue, out double d))
+            if (e.NewTextValue != null & e.NewTextValue != "" && Double.TryParse(e.NewTextValue, out double d) && !e.NewTextValue.Contains(NumberFormatInfo.CurrentInfo.NumberDecimalSeparator))
             {
                 s.Text = $"{d:N0}";
             }
@@ -1149,15 +1150,14 @@ namespace DuctCalculation20201219
 
                     debim3h = debi * 3600;
 
-                    // Flow outputs are rounded to whole numbers in every unit, so a flow in m3/s
-                    // below 0.5 shows as 0.
+                    // Flow outputs are rounded to whole numbers, and to two decimals in m3/s.
                     if (debiunit == "m3/h")
                     {
                         entrydebi.Text += Math.Round(debi * 3600);
                     }
                     if (debiunit == "m3/s")
                     {
-                        entrydebi.Text += Math.Round(debi);
+                        entrydebi.Text += Math.Round(debi, 2);
                     }
                     if (debiunit == "l/s")
                     {

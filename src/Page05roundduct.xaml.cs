@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
@@ -66,16 +67,14 @@ namespace DuctCalculation20201219
         {
             // The & operator evaluates both comparisons, which is harmless here. Both tests are
             // needed so that clearing the field is not parsed.
-            if (e.NewTextValue != null & e.NewTextValue != "")
+            if (e.NewTextValue != null & e.NewTextValue != "" && double.TryParse(e.NewTextValue, out double a) && !e.NewTextValue.Contains(NumberFormatInfo.CurrentInfo.NumberDecimalSeparator))
             {
                 Entry entry = sender as Entry;
 
-                double a = double.Parse(e.NewTextValue);
-
                 // Writing Text raises TextChanged again. The grouped N0 text parses back to the
-                // same value, because double.Parse accepts thousands separators by default, so the
-                // recursion settles after one pass. N0 drops any decimals typed into the diameter
-                // or flow field.
+                // same value, because double.TryParse accepts thousands separators by default, so
+                // the recursion settles after one pass. Text with a decimal separator is left as
+                // typed, so decimals in the diameter or flow field are kept.
                 entry.Text = String.Format("{0:N0}", a);
 
             }
@@ -422,13 +421,12 @@ namespace DuctCalculation20201219
 
                     if (debiunit == "m3/h")
                     {
-                        // All flow outputs are rounded to whole units, so an m³/s result below 0.5
-                        // shows as 0.
+                        // Flow outputs are rounded to whole units, and to two decimals in m³/s.
                         entrydebi.Text = entrydebi.Text + Math.Round(debi * 3600).ToString();
                     };
                     if (debiunit == "m3/s")
                     {
-                        entrydebi.Text = entrydebi.Text + Math.Round(debi).ToString();
+                        entrydebi.Text = entrydebi.Text + Math.Round(debi, 2).ToString();
                     };
                     if (debiunit == "l/s")
                     {

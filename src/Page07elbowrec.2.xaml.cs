@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
@@ -148,8 +149,7 @@ namespace DuctCalculation20201219
                     if (kayipunit == "Pa")
                     {
                         // Only the unit that matches writes a value. An unknown unit leaves the
-                        // field empty, and so does an exception: the empty catch drops any parse
-                        // or conversion error without a message.
+                        // field empty; a parse or conversion error shows "!VALUES?" instead.
                         entrykayip.Text += Math.Round(kayip, 2);
                     }
                     if (kayipunit == "mmWG")
@@ -570,12 +570,12 @@ namespace DuctCalculation20201219
             }
             catch
             {
-
+                entrykayip.Text = "!VALUES?";
             }
         }
         /// <summary>
-        /// Formats each entry as a whole number with group separators after every edit. Setting
-        /// Text raises this handler again with the text already formatted.
+        /// Formats each whole number entry with group separators after every edit. Setting Text
+        /// raises this handler again with the text already formatted.
         /// </summary>
         void Entry_TextChanged(object sender, TextChangedEventArgs e)
         {
@@ -583,12 +583,9 @@ namespace DuctCalculation20201219
 
             // Null and empty text are skipped, so clearing a field does not throw. The single &
             // still evaluates both sides, which is harmless here.
-            if (e.NewTextValue != null & e.NewTextValue != "")
+            if (e.NewTextValue != null & e.NewTextValue != "" && Double.TryParse(e.NewTextValue, out double val) && !e.NewTextValue.Contains(NumberFormatInfo.CurrentInfo.NumberDecimalSeparator))
             {
-                var val = Double.Parse(e.NewTextValue);
-
-                // N0 rounds away any fractional part, so decimal input cannot be kept in a
-                // formatted entry.
+                // Text with a decimal separator, or that does not parse yet, is left as typed.
                 entry.Text = string.Format("{0:N0}", val);
             }
         }

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
@@ -173,8 +174,8 @@ namespace DuctCalculation20201219
                 KO = 1;
                 CO = 1;
 
-                // The old result is cleared before computing, so after a failed parse the box
-                // stays empty instead of showing a stale value.
+                // The old result is cleared before computing; a failed parse above shows
+                // "!VALUES?" instead.
                 entrykayip.Text = null;
 
                 // Dd is held in cm, so it is divided by 100 to get metres; A is the circular
@@ -233,8 +234,7 @@ namespace DuctCalculation20201219
 
             catch
             {
-
-
+                entrykayip.Text = "!VALUES?";
             }
 
 
@@ -259,10 +259,10 @@ namespace DuctCalculation20201219
 
                 double entrystr;
 
-                if (double.TryParse(e.NewTextValue, out entrystr))
+                if (double.TryParse(e.NewTextValue, out entrystr) && !e.NewTextValue.Contains(NumberFormatInfo.CurrentInfo.NumberDecimalSeparator))
                 {
-                    // The text is reformatted with N0, which drops decimals and inserts group
-                    // separators; the calculation parses this reformatted text.
+                    // A whole number is reformatted with N0, which inserts group separators; the
+                    // calculation parses this reformatted text. Decimals are left as typed.
                     entry.Text = string.Format("{0:N0}", entrystr);
                 }
 

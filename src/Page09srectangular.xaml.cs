@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using System.Diagnostics.CodeAnalysis;
@@ -137,7 +138,8 @@ namespace DuctCalculation20201219
 
         void hesap_Clicked(object sender, EventArgs e)
         {
-            // Any exception, such as text that cannot be converted, ends the calculation silently.
+            // Any exception, such as text that cannot be converted, ends the calculation and shows
+            // "!VALUES?".
             try
             {
                 #region CONVERTER
@@ -329,20 +331,21 @@ namespace DuctCalculation20201219
             }
             catch
             {
+                entrykayip.Text = "!VALUES?";
             }
         }
         #endregion
 
         /// <summary>
-        /// The text is rewritten as a whole number with group separators. Setting Text raises this
-        /// event again, and the new text must still parse.
+        /// A whole number is rewritten with group separators; decimals and text that does not
+        /// parse yet are left as typed. Setting Text raises this event again, and the new text
+        /// must still parse.
         /// </summary>
         void Entry_TextChanged(object sender, TextChangedEventArgs e)
         {
             Entry entry = sender as Entry;
-            if (e.NewTextValue != null & e.NewTextValue != "")
+            if (e.NewTextValue != null & e.NewTextValue != "" && double.TryParse(e.NewTextValue, out double myNumeric) && !e.NewTextValue.Contains(NumberFormatInfo.CurrentInfo.NumberDecimalSeparator))
             {
-                double myNumeric = double.Parse(e.NewTextValue);
                 entry.Text = $"{myNumeric:N0}";
             }
         }

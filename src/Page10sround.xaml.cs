@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 using Xamarin.Forms;
 
@@ -163,7 +164,7 @@ namespace DuctCalculation20201219
                 KO = 1;
                 CO = 1;
                 // The result is cleared before the unit branches below append to it with +=. A
-                // parse failure above this point leaves the previous result on screen.
+                // parse failure above this point shows "!VALUES?".
                 entrykayip.Text = null;
                 // Ll is raised to at least 2 * Rr + Dd, which is twice the diameter. The raised
                 // value is written back into the L field, in the L picker's unit, so the user sees
@@ -207,19 +208,18 @@ namespace DuctCalculation20201219
                     entrykayip.Text += (Math.Round((kayip / 249.1), 2));
                 }
             }
-            catch { }
+            catch { entrykayip.Text = "!VALUES?"; }
         }
 
         private void Entry_TextChanged(object sender, TextChangedEventArgs e)
         {
             Entry entry = sender as Entry;
             // Null and empty text are skipped, so a field can be cleared without a parse.
-            if ((e.NewTextValue != null) & (e.NewTextValue != ""))
+            if ((e.NewTextValue != null) & (e.NewTextValue != "") && double.TryParse(e.NewTextValue, out double converted) && !e.NewTextValue.Contains(NumberFormatInfo.CurrentInfo.NumberDecimalSeparator))
             {
-                double converted;
-                converted = double.Parse(e.NewTextValue);
-                // The text is reformatted with N0, which drops the decimals and adds group
-                // separators. Assigning Text raises this handler again with the formatted text.
+                // A whole number is reformatted with N0, which adds group separators; decimals
+                // are left as typed. Assigning Text raises this handler again with the formatted
+                // text.
                 entry.Text = string.Format("{0:N0}", converted);
             }
         }

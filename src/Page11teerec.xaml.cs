@@ -1,6 +1,7 @@
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using System;
+using System.Globalization;
 
 namespace DuctCalculation20201219
 {
@@ -182,8 +183,8 @@ namespace DuctCalculation20201219
 				if (debi3unit == "cfm")
 				{ debi3 = Convert.ToDouble(entrydebi3.Text) / 2118.88; }
 
-				// Cleared first so that the += below appends to an empty value and an input that
-				// fails to parse leaves the field blank.
+				// Cleared first so that the += below appends to an empty value; an input that
+				// fails to parse shows "!VALUES?".
 				entrykayip.Text = null;
 				A1 = (akenar1) * (bkenar1); //cm2
 			    U1 = 2 * (akenar1 + bkenar1); //cm
@@ -251,22 +252,21 @@ namespace DuctCalculation20201219
 
 				
 			}
-			catch { }
+			catch { entrykayip.Text = "!VALUES?"; }
 		}
 
 		/// <summary>
-		/// Each change is reformatted as a grouped whole number ("N0"), so typed decimals are
-		/// rounded away; this assignment fires the handler again with the formatted text.
+		/// Each whole number is reformatted with group separators ("N0"); decimals and text that
+		/// does not parse yet are left as typed. This assignment fires the handler again with the
+		/// formatted text.
 		/// </summary>
 		void Entry_TextChanged(object sender, TextChangedEventArgs e)
 		{
 			var entry = sender as Entry;
 			// The single & evaluates both sides, which is harmless here because both sides are
 			// only comparisons.
-			if (e.NewTextValue != null & e.NewTextValue != "")
+			if (e.NewTextValue != null & e.NewTextValue != "" && double.TryParse(e.NewTextValue, out double boy) && !e.NewTextValue.Contains(NumberFormatInfo.CurrentInfo.NumberDecimalSeparator))
 			{
-				double boy;
-				boy = double.Parse(e.NewTextValue);
 				entry.Text = string.Format("{0:N0}", boy);
 			}
 		}

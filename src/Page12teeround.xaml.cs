@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using Xamarin.Forms;
 
 namespace DuctCalculation20201219
@@ -278,20 +279,19 @@ namespace DuctCalculation20201219
                
                  }
                }
-               catch { }
+               catch { entrykayip.Text = "!VALUES?"; }
 
         }
         /// <summary>
-        /// Reformats numeric input as it is typed. The N0 format rounds to whole numbers and
-        /// inserts group separators, and setting Text raises this event again with the formatted
-        /// string.
+        /// Reformats whole numbers as they are typed. The N0 format inserts group separators, and
+        /// setting Text raises this event again with the formatted string. Decimals and text that
+        /// does not parse yet are left as typed.
         /// </summary>
         private void Entry_TextChanged(object sender, TextChangedEventArgs e)
         {
             var entry = sender as Entry;
-            if (e.NewTextValue != null & e.NewTextValue != "")
+            if (e.NewTextValue != null & e.NewTextValue != "" && double.TryParse(e.NewTextValue, out double intValue) && !e.NewTextValue.Contains(NumberFormatInfo.CurrentInfo.NumberDecimalSeparator))
             {
-                var intValue = double.Parse(e.NewTextValue);
                 entry.Text = string.Format("{0:N0}", intValue);
             }
 

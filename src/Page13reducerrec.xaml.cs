@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
@@ -383,19 +384,19 @@ namespace DuctCalculation20201219
             }
             catch
             {
-
+                entrykayip.Text = "!VALUES?";
             }
         }
         void Entry_TextChanged(object sender, TextChangedEventArgs e)
         {
             Entry entry = sender as Entry;
 
-            // Only non-empty text is reformatted. The N0 format inserts group separators and shows
-            // the parsed value with no decimal places.
+            // Only non-empty whole numbers are reformatted. The N0 format inserts group separators;
+            // text with a decimal separator is left as typed.
             if (e.NewTextValue != null & e.NewTextValue != "")
             {
                 double val;
-                if (double.TryParse(e.NewTextValue, out val))
+                if (double.TryParse(e.NewTextValue, out val) && !e.NewTextValue.Contains(NumberFormatInfo.CurrentInfo.NumberDecimalSeparator))
                 {
                     // Setting Text here raises TextChanged again. The rewritten text parses to the
                     // same value, so it settles after another pass.

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
@@ -130,7 +131,7 @@ namespace DuctCalculation20201219
 
 		private void hesap_Clicked(object sender, EventArgs e)
 		{
-			// Any empty or non-numeric field throws, and the empty catch swallows it silently.
+			// Any empty or non-numeric field throws, and the catch shows "!VALUES?".
 			try
 			{
 
@@ -217,8 +218,8 @@ namespace DuctCalculation20201219
 					boy = boy * 2.54;
 				}
 
-				// The result is appended with += below, so it must be cleared first. Because this
-				// happens after all parsing, a parse error leaves the previous result on screen.
+				// The result is appended with += below, so it must be cleared first. This happens
+				// after all parsing; a parse error shows "!VALUES?" in its place.
 				entrykayip.Text = null;
 
 				// Diameters are held in cm, so dividing by 100 gives metres and the area comes out
@@ -265,6 +266,7 @@ namespace DuctCalculation20201219
 			}
 			catch
 			{
+				entrykayip.Text = "!VALUES?";
 			}
 		}
 		private void Entry_TextChanged(Object sender, Xamarin.Forms.TextChangedEventArgs e)
@@ -274,10 +276,10 @@ namespace DuctCalculation20201219
 			if (e.NewTextValue != null & e.NewTextValue != string.Empty)
 			{
 				double val;
-				if (double.TryParse(e.NewTextValue, out val))
+				if (double.TryParse(e.NewTextValue, out val) && !e.NewTextValue.Contains(NumberFormatInfo.CurrentInfo.NumberDecimalSeparator))
 				{
-					// Rewriting Text fires this handler again. N0 rounds the value to a whole
-					// number and adds group separators.
+					// Rewriting Text fires this handler again. N0 adds group separators to a whole
+					// number; decimals are left as typed.
 					entry.Text = string.Format("{0:N0}", val);
 				}
 			}

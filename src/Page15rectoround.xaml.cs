@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
@@ -129,7 +130,7 @@ namespace DuctCalculation20201219
                 if (debiunit == "cfm") { debi = Convert.ToDouble(entrydebi.Text) / 2118.88; }
 
                 // The result is cleared first, so the += below writes into an empty field. If an
-                // input fails to parse, the field stays empty.
+                // input fails to parse, the field shows "!VALUES?".
                 entrykayip.Text = null;
 
                 A1 = akenar1 * bkenar1;
@@ -283,7 +284,7 @@ namespace DuctCalculation20201219
             }
             catch
             {
-                
+                entrykayip.Text = "!VALUES?";
             }
         }
         private void Entry_TextChanged(object sender, TextChangedEventArgs e)
@@ -291,10 +292,9 @@ namespace DuctCalculation20201219
             var entry = sender as Entry;
 
 
-            if (e.NewTextValue != null & e.NewTextValue != "")
+            if (e.NewTextValue != null & e.NewTextValue != "" && double.TryParse(e.NewTextValue, out double amount) && !e.NewTextValue.Contains(NumberFormatInfo.CurrentInfo.NumberDecimalSeparator))
             {
-                double amount = double.Parse(e.NewTextValue);
-                // The text is rewritten with thousands separators and no decimal places.
+                // A whole number is rewritten with thousands separators; decimals are left as typed.
                 entry.Text = string.Format("{0:N0}", amount);
             }
         }

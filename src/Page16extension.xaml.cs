@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
@@ -326,7 +327,7 @@ namespace DuctCalculation20201219
                     }
                 }
             }
-            catch { }
+            catch { entrykayip.Text = "!VALUES?"; }
                  }
 
         private void Entry_TextChanged(object sender, TextChangedEventArgs e)
@@ -336,10 +337,10 @@ namespace DuctCalculation20201219
             if (e.NewTextValue != null & e.NewTextValue != "")
             {
                 double val;
-                if (double.TryParse(e.NewTextValue, out val))
+                if (double.TryParse(e.NewTextValue, out val) && !e.NewTextValue.Contains(NumberFormatInfo.CurrentInfo.NumberDecimalSeparator))
                 {
-                    // Each edit reformats the number with no decimals, so a fractional value typed
-                    // here is rounded in the text itself before the calculation reads it.
+                    // Each edit reformats a whole number with group separators; a fractional value
+                    // typed here is left as it is.
                     entry.Text = string.Format("{0:N0}", val);
                 }
             }

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
@@ -241,6 +242,7 @@ namespace DuctCalculation20201219
             }
             catch
                 {
+                    entrykayip.Text = "!VALUES?";
                 }
         }
 
@@ -249,11 +251,10 @@ namespace DuctCalculation20201219
             var entry = sender as Entry;
 
 
-            // Each edit is reparsed and reformatted with N0, so the field shows a whole number
-            // with group separators.
-            if (e.NewTextValue != null & e.NewTextValue != "")
+            // Each edit is reparsed, and a whole number is reformatted with N0, so the field shows
+            // it with group separators; decimals are left as typed.
+            if (e.NewTextValue != null & e.NewTextValue != "" && double.TryParse(e.NewTextValue, out double textValue) && !e.NewTextValue.Contains(NumberFormatInfo.CurrentInfo.NumberDecimalSeparator))
             {
-                var textValue = double.Parse(e.NewTextValue);
                 entry.Text = string.Format("{0:N0}", textValue);
 
             }

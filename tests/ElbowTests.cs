@@ -74,5 +74,13 @@ namespace DuctCalculation20201219.Tests
             double above = RectangularLoss("SI METRIC-mm", a3, "200", radius, "3000");
             Assert.True(below - at < 2 * (at - above), $"{below}, {at}, {above}");
         }
+
+        [Theory]
+        [InlineData("rectangular", "dirsek", "entrydebi", "1000", "entryakenar", "40", "entrybkenar", "20.4", "entryr", "10", "2.69")]
+        [InlineData("round", "dirsek", "entrydebi", "1000", "enterycap", "20.4", "11.11")]
+        public void DecimalsAreKeptAndAnEntryThatDoesNotParseShowsTheWarning(string shape, string fitting, params string[] handlesAndTextsThenLoss)
+        {
+            Screen.CheckLossThenWarning(shape, fitting, handlesAndTextsThenLoss);
+        }
     }
 }

@@ -50,5 +50,13 @@ namespace DuctCalculation20201219.Tests
             Assert.Equal("19", phone.Text("entrybkenar"));
             Assert.Equal("16.12", phone.Text("entryhiz"));
         }
+
+        [Fact]
+        public void SidesAndVelocityGiveAFlowInCubicMetresPerSecondWithDecimals()
+        {
+            var phone = Open("switchq", "switchv");
+            phone.Pick("debiunitpicker", "m3/s");
+            Assert.Equal("0.03", phone.Calculate("entryakenar", "20", "entrybkenar", "10", "entryhiz", "2").Text("entrydebi"));
+        }
     }
 }

@@ -23,5 +23,16 @@ namespace DuctCalculation20201219.Tests
             var phone = Screen.Open("SI METRIC-mm", "round", "duct").Calculate("entrycap", "2", "entrydebi", "1");
             Assert.Equal("169183.55", phone.Text("entrykayip"));
         }
+
+        [Fact]
+        public void DiameterAndVelocityGiveAFlowInCubicMetresPerSecondWithDecimals()
+        {
+            var phone = Screen.Open("SI METRIC-cm", "round", "duct");
+            phone.Toggle("switchq");
+            phone.Toggle("switchv");
+            phone.Pick("debiunitpicker", "m3/s");
+            phone.Calculate("entrycap", ".", "entrycap", "20", "entryhiz", "5");
+            Assert.Equal("0.16", phone.Text("entrydebi"));
+        }
     }
 }

@@ -44,5 +44,13 @@ namespace DuctCalculation20201219.Tests
             phone.Tap("hesap");
             Assert.Equal(loss, phone.Text("entrykayip"));
         }
+
+        [Theory]
+        [InlineData("rectangular", "sparcasi", "entrydebi", "3600", "entrys", "50", "entryl", "200", "entryakenar", "60", "entrybkenar", "30.4", "entrycap", "20", "2.28")]
+        [InlineData("round", "sparcasi", "entrydebi", "1000", "entrys", "30", "entryl", "100", "entrycap", "20.4", "6.67")]
+        public void DecimalsAreKeptAndAnEntryThatDoesNotParseShowsTheWarning(string shape, string fitting, params string[] handlesAndTextsThenLoss)
+        {
+            Screen.CheckLossThenWarning(shape, fitting, handlesAndTextsThenLoss);
+        }
     }
 }

@@ -1,4 +1,5 @@
 using DuctCalculation20201219.Stubs;
+using Xunit;
 
 namespace DuctCalculation20201219.Tests
 {
@@ -30,6 +31,18 @@ namespace DuctCalculation20201219.Tests
             }
             phone.Tap("hesap");
             return phone;
+        }
+
+        /// <summary>
+        /// Opens a fitting's screen in cm, types each text into the entry named before it and
+        /// checks the loss that CALCULATION gives; then types "." into the first entry, and the
+        /// next CALCULATION shows the "!VALUES?" warning in place of that loss.
+        /// </summary>
+        public static void CheckLossThenWarning(string shape, string fitting, string[] handlesAndTextsThenLoss)
+        {
+            var phone = Open("SI METRIC-cm", shape, "fittings", fitting).Calculate(handlesAndTextsThenLoss[..^1]);
+            Assert.Equal(handlesAndTextsThenLoss[^1], phone.Text("entrykayip"));
+            Assert.Equal("!VALUES?", phone.Calculate(handlesAndTextsThenLoss[0], ".").Text("entrykayip"));
         }
     }
 }

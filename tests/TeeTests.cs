@@ -40,5 +40,13 @@ namespace DuctCalculation20201219.Tests
             Assert.Equal("3.75", RectangularLoss("20", "20", "20", "20", "300", "270"));
             Assert.Equal("4.99", RoundLoss("40", "20", "1000", "450"));
         }
+
+        [Theory]
+        [InlineData("rectangular", "tee", "entrydebi3", "1500", "entrya1kenar", "60", "entryb1kenar", "40", "entrya3kenar", "30.4", "entryb3kenar", "30", "entrydebi1", "5000", "19.06")]
+        [InlineData("round", "tee", "entrydebi3", "1200", "entryd1cap", "40", "entryd3cap", "25.4", "entrydebi1", "4000", "31.96")]
+        public void DecimalsAreKeptAndAnEntryThatDoesNotParseShowsTheWarning(string shape, string fitting, params string[] handlesAndTextsThenLoss)
+        {
+            Screen.CheckLossThenWarning(shape, fitting, handlesAndTextsThenLoss);
+        }
     }
 }
