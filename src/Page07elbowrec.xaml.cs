@@ -139,7 +139,7 @@ namespace DuctCalculation20201219
         public double Re;
 
         /// <summary>
-        /// The views that InitializeComponent in Page07elbowrec.3.xaml.cs creates and wires.
+        /// The views that InitializeComponent in Page07elbowrec.Layout.cs creates and wires.
         /// </summary>
         private Image kanatsizdirsek, kanatlidirsekbir, kanatlidirsekiki, kanatlidirsekuc;
         private Label kanata, kanatb, kanatc, kanatd, aci;
