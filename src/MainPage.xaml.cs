@@ -22,9 +22,6 @@ namespace DuctCalculation20201219
         private void Picker_SelectedIndexChanged(object sender, EventArgs e)
         {
             var picker = (Picker)sender;
-            var selectedIndex = picker.SelectedIndex;
-
-            var item = picker.Items [picker.SelectedIndex];
             // Pages receive the item text itself, so picker item strings are the contract with
             // each page.
             Unit = picker.Items [picker.SelectedIndex];

@@ -91,8 +91,7 @@ namespace DuctCalculation20201219
             // Assumes a selection exists. The stored string must equal one of the literals that
             // hesap_Clicked compares against, so picker items and those comparisons have to stay
             // in step.
-            string temp = picker.Items[picker.SelectedIndex];
-            akenariunit = temp;
+            akenariunit = picker.Items[picker.SelectedIndex];
         }
 
         private void bkenarunitpicker_SelectedIndexChanged(object sender, EventArgs e)
@@ -100,8 +99,7 @@ namespace DuctCalculation20201219
 
 
             var picker = (Picker)sender;
-            string temp = picker.Items[picker.SelectedIndex];
-            bkenariunit = temp;
+            bkenariunit = picker.Items[picker.SelectedIndex];
         }
 
 
@@ -110,8 +108,7 @@ namespace DuctCalculation20201219
 
 
             var picker = (Picker)sender;
-            string temp = picker.Items[picker.SelectedIndex];
-            debiunit = temp;
+            debiunit = picker.Items[picker.SelectedIndex];
         }
 
         private void hizunitpicker_SelectedIndexChanged(object sender, EventArgs e)
@@ -119,8 +116,7 @@ namespace DuctCalculation20201219
 
 
             var picker = (Picker)sender;
-            string temp = picker.Items[picker.SelectedIndex];
-            hizunit = temp;
+            hizunit = picker.Items[picker.SelectedIndex];
         }
 
 
@@ -129,8 +125,7 @@ namespace DuctCalculation20201219
 
 
             var picker = (Picker)sender;
-            string temp = picker.Items[picker.SelectedIndex];
-            kayipunit = temp;
+            kayipunit = picker.Items[picker.SelectedIndex];
         }
 
         private void Entry_TextChanged(object sender, TextChangedEventArgs e)

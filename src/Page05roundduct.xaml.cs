@@ -84,7 +84,6 @@ namespace DuctCalculation20201219
         private void capunitpicker_SelectedIndexChanged(object sender, EventArgs e)
         {
             Picker capunitpicker = (Picker)sender;
-            var selectedItem = capunitpicker.Items[capunitpicker.SelectedIndex];
             // The unit string is taken from the item text, so it must equal the literals compared
             // in the calculation handler.
             capunit = capunitpicker.Items[capunitpicker.SelectedIndex];
@@ -93,21 +92,18 @@ namespace DuctCalculation20201219
         private void debiunitpicker_SelectedIndexChanged(object sender, EventArgs e)
         {
             Picker debiunitpicker = (Picker)sender;
-            var selectedItem = debiunitpicker.Items[debiunitpicker.SelectedIndex];
             debiunit = debiunitpicker.Items[debiunitpicker.SelectedIndex];
         }
 
         private void hizunitpicker_SelectedIndexChanged(object sender, EventArgs e)
         {
             Picker hizunitpicker = (Picker)sender;
-            var selectedItem = hizunitpicker.Items[hizunitpicker.SelectedIndex];
             hizunit = hizunitpicker.Items[hizunitpicker.SelectedIndex];
         }
 
         private void kayipunitpicker_SelectedIndexChanged(object sender, EventArgs e)
         {
             Picker kayipunitpicker = (Picker)sender;
-            var selectedItem = kayipunitpicker.Items[kayipunitpicker.SelectedIndex];
             kayipunit = kayipunitpicker.Items[kayipunitpicker.SelectedIndex];
         }
 

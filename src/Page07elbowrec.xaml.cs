@@ -274,71 +274,62 @@ namespace DuctCalculation20201219
         /// </summary>
         private void kanataunitpicker_SelectedIndexChanged(object sender, EventArgs e)
         {
-            var selectedIndex = (Picker)sender;
-            string selectedItem = selectedIndex.Items[selectedIndex.SelectedIndex];
-            kanataunit = selectedIndex.Items[selectedIndex.SelectedIndex];
+            var picker = (Picker)sender;
+            kanataunit = picker.Items[picker.SelectedIndex];
         }
 
         private void kanatbunitpicker_SelectedIndexChanged(object sender, EventArgs e)
         {
-            var selectedIndex = (Picker)sender;
-            string selectedItem = selectedIndex.Items[selectedIndex.SelectedIndex];
-            kanatbunit = selectedIndex.Items[selectedIndex.SelectedIndex];
+            var picker = (Picker)sender;
+            kanatbunit = picker.Items[picker.SelectedIndex];
         }
 
         private void kanatcunitpicker_SelectedIndexChanged(object sender, EventArgs e)
         {
-            var selectedIndex = (Picker)sender;
-            string selectedItem = selectedIndex.Items[selectedIndex.SelectedIndex];
-            kanatcunit = selectedIndex.Items[selectedIndex.SelectedIndex];
+            var picker = (Picker)sender;
+            kanatcunit = picker.Items[picker.SelectedIndex];
         }
 
         private void kanatdunitpicker_SelectedIndexChanged(object sender, EventArgs e)
         {
-            var selectedIndex = (Picker)sender;
-            string selectedItem = selectedIndex.Items[selectedIndex.SelectedIndex];
-            kanatdunit = selectedIndex.Items[selectedIndex.SelectedIndex];
+            var picker = (Picker)sender;
+            kanatdunit = picker.Items[picker.SelectedIndex];
         }
 
         private void akenarunitpicker_SelectedIndexChanged(object sender, EventArgs e)
         {
-            var selectedIndex = (Picker)sender;
-            string selectedItem = selectedIndex.Items[selectedIndex.SelectedIndex];
-            akenariunit = selectedIndex.Items[selectedIndex.SelectedIndex];
+            var picker = (Picker)sender;
+            akenariunit = picker.Items[picker.SelectedIndex];
         }
 
         private void bkenarunitpicker_SelectedIndexChanged(object sender, EventArgs e)
         {
-            var selectedIndex = (Picker)sender;
-            string selectedItem = selectedIndex.Items[selectedIndex.SelectedIndex];
-            bkenariunit = selectedIndex.Items[selectedIndex.SelectedIndex];
+            var picker = (Picker)sender;
+            bkenariunit = picker.Items[picker.SelectedIndex];
         }
 
         private void radiusunitpicker_SelectedIndexChanged(object sender, EventArgs e)
         {
-            var selectedIndex = (Picker)sender;
-            string selectedItem = selectedIndex.Items[selectedIndex.SelectedIndex];
-            radiusunit = selectedIndex.Items[selectedIndex.SelectedIndex];
+            var picker = (Picker)sender;
+            radiusunit = picker.Items[picker.SelectedIndex];
         }
 
         private void debiunitpicker_SelectedIndexChanged(object sender, EventArgs e)
         {
-            var selectedIndex = (Picker)sender;
-            string selectedItem = selectedIndex.Items[selectedIndex.SelectedIndex];
-            debiunit = selectedIndex.Items[selectedIndex.SelectedIndex];
+            var picker = (Picker)sender;
+            debiunit = picker.Items[picker.SelectedIndex];
         }
 
         private void kayipunitpicker_SelectedIndexChanged(object sender, EventArgs e)
         {
-            var selectedIndex = (Picker)sender;
-            string selectedItem = selectedIndex.Items[selectedIndex.SelectedIndex];
-            kayipunit = selectedIndex.Items[selectedIndex.SelectedIndex];
+            var picker = (Picker)sender;
+            kayipunit = picker.Items[picker.SelectedIndex];
         }
         private void Picker_SelectedIndexChanged(object sender, EventArgs e)
         {
-            var selectedIndex = (Picker)sender;
-            string selectedItem = selectedIndex.Items[selectedIndex.SelectedIndex];
-            AA = Convert.ToDouble(selectedIndex.Items[selectedIndex.SelectedIndex]);
+            var picker = (Picker)sender;
+            string selectedItem = picker.Items[picker.SelectedIndex];
+            AA = Convert.ToDouble(selectedItem);
             // DisplayAlert is not awaited, so the layout update below runs at once while the alert
             // is still open, and the OK/CANCEL choice is ignored.
             DisplayAlert("Picker", selectedItem, "OK", "CANCEL");

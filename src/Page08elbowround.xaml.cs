@@ -99,20 +99,17 @@ namespace DuctCalculation20201219
         private void capunitpicker_SelectedIndexChanged(object sender, EventArgs e) //BU METOT BIRIM SECİLDİGİ ZAMAN CALISIYOR
         {
             var picker = (Picker)sender;
-            var selectedItem = picker.Items[picker.SelectedIndex];
-            capunit = (string)picker.Items[picker.SelectedIndex];
+            capunit = picker.Items[picker.SelectedIndex];
         }
         private void debiunitpicker_SelectedIndexChanged(object sender, EventArgs e) //BU METOT BIRIM SECİLDİGİ ZAMAN CALISIYOR
         {
             var picker = (Picker)sender;
-            var selectedItem = picker.Items[picker.SelectedIndex];
-            debiunit = (string)picker.Items[picker.SelectedIndex];
+            debiunit = picker.Items[picker.SelectedIndex];
         }
         private void kayipunitpicker_SelectedIndexChanged(object sender, EventArgs e) //BU METOT BIRIM SECİLDİGİ ZAMAN CALISIYOR
         {
             var picker = (Picker)sender;
-            var selectedItem = picker.Items[picker.SelectedIndex];
-            kayipunit = (string)picker.Items[picker.SelectedIndex];
+            kayipunit = picker.Items[picker.SelectedIndex];
         }
         private void hesap_Clicked(object sender, EventArgs e) //HESAP DUGMESINE TIKLAYINCA BU METOT CALISIYOR
         {

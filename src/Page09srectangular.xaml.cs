@@ -89,50 +89,36 @@ namespace DuctCalculation20201219
         void sunitpicker_SelectedIndexChanged(object sender, EventArgs e)
         {
             Picker picker = (Picker)sender;
-            int selectedIndex = picker.SelectedIndex;
-            var sonuc = picker.Items[picker.SelectedIndex];
             sunit = picker.Items[picker.SelectedIndex];
         }
         void lunitpicker_SelectedIndexChanged(object sender, EventArgs e)
         {
             Picker picker = (Picker)sender;
-            int selectedIndex = picker.SelectedIndex;
-            var sonuc = picker.Items[picker.SelectedIndex];
             lunit = picker.Items[picker.SelectedIndex];
         }
         void akenarunitpicker_SelectedIndexChanged(object sender, EventArgs e)
         {
             Picker picker = (Picker)sender;
-            int selectedIndex = picker.SelectedIndex;
-            var sonuc = picker.Items[picker.SelectedIndex];
             akenarunit = picker.Items[picker.SelectedIndex];
         }
         void bkenarunitpicker_SelectedIndexChanged(object sender, EventArgs e)
         {
             Picker picker = (Picker)sender;
-            int selectedIndex = picker.SelectedIndex;
-            var sonuc = picker.Items[picker.SelectedIndex];
             bkenarunit = picker.Items[picker.SelectedIndex];
         }
         void radiusunitpicker_SelectedIndexChanged(object sender, EventArgs e)
         {
             Picker picker = (Picker)sender;
-            int selectedIndex = picker.SelectedIndex;
-            var sonuc = picker.Items[picker.SelectedIndex];
             radiusunit = picker.Items[picker.SelectedIndex];
         }
         void debiunitpicker_SelectedIndexChanged(object sender, EventArgs e)
         {
             Picker picker = (Picker)sender;
-            int selectedIndex = picker.SelectedIndex;
-            var sonuc = picker.Items[picker.SelectedIndex];
             debiunit = picker.Items[picker.SelectedIndex];
         }
         void kayipunitpicker_SelectedIndexChanged(object sender, EventArgs e)
         {
             Picker picker = (Picker)sender;
-            int selectedIndex = picker.SelectedIndex;
-            var sonuc = picker.Items[picker.SelectedIndex];
             kayipunit = picker.Items[picker.SelectedIndex];
         }
 

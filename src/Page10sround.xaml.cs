@@ -52,34 +52,29 @@ namespace DuctCalculation20201219
         private void sunitpicker_SelectedIndexChanged(object sender, EventArgs e)
         {
             Picker picker = (Picker)sender;
-            var selectedItem = picker.Items[picker.SelectedIndex];
             sunit = picker.Items[picker.SelectedIndex];
         }
 
         private void lunitpicker_SelectedIndexChanged(object sender, EventArgs e)
         {
             Picker picker = (Picker)sender;
-            var selectedItem = picker.Items[picker.SelectedIndex];
             lunit = picker.Items[picker.SelectedIndex];
         }
 
         private void capunitpicker_SelectedIndexChanged(object sender, EventArgs e)
         {
             Picker picker = (Picker)sender;
-            var selectedItem = picker.Items[picker.SelectedIndex];
             capunit = picker.Items[picker.SelectedIndex];
         }
 
         private void debiunitpicker_SelectedIndexChanged(object sender, EventArgs e)
         {
             Picker picker = (Picker)sender;
-            var selectedItem = picker.Items[picker.SelectedIndex];
             debiunit = picker.Items[picker.SelectedIndex];
         }
         private void kayipunitpicker_SelectedIndexChanged(object sender, EventArgs e)
         {
             Picker picker = (Picker)sender;
-            var selectedItem = picker.Items[picker.SelectedIndex];
             kayipunit = picker.Items[picker.SelectedIndex];
         }
         private void hesap_Clicked(object sender, EventArgs e)

@@ -71,51 +71,44 @@ namespace DuctCalculation20201219
 		/// </summary>
 		private void a1kenarunitpicker_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			var item = (Picker)sender;
-			var selectedItem = item.Items[item.SelectedIndex];
-			a1kenarunit = item.Items[item.SelectedIndex];
+			var picker = (Picker)sender;
+			a1kenarunit = picker.Items[picker.SelectedIndex];
 		}
 
 		private void b1kenarunitpicker_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			var item = (Picker)sender;
-			var selectedItem = item.Items[item.SelectedIndex];
-			b1kenarunit = item.Items[item.SelectedIndex];
+			var picker = (Picker)sender;
+			b1kenarunit = picker.Items[picker.SelectedIndex];
 		}
 
 		private void a3kenarunitpicker_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			var item = (Picker)sender;
-			var selectedItem = item.Items[item.SelectedIndex];
-			a3kenarunit = item.Items[item.SelectedIndex];
+			var picker = (Picker)sender;
+			a3kenarunit = picker.Items[picker.SelectedIndex];
 		}
 
 		private void b3kenarunitpicker_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			var item = (Picker)sender;
-			var selectedItem = item.Items[item.SelectedIndex];
-			b3kenarunit = item.Items[item.SelectedIndex];
+			var picker = (Picker)sender;
+			b3kenarunit = picker.Items[picker.SelectedIndex];
 		}
 
 		private void debi1unitpicker_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			var item = (Picker)sender;
-			var selectedItem = item.Items[item.SelectedIndex];
-			debi1unit = item.Items[item.SelectedIndex];
+			var picker = (Picker)sender;
+			debi1unit = picker.Items[picker.SelectedIndex];
 		}
 
 		private void debi3unitpicker_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			var item = (Picker)sender;
-			var selectedItem = item.Items[item.SelectedIndex];
-			debi3unit = item.Items[item.SelectedIndex];
+			var picker = (Picker)sender;
+			debi3unit = picker.Items[picker.SelectedIndex];
 		}
 
 		private void kayipunitpicker_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			var item = (Picker)sender;
-			var selectedItem = item.Items[item.SelectedIndex];
-			kayipunit = item.Items[item.SelectedIndex];
+			var picker = (Picker)sender;
+			kayipunit = picker.Items[picker.SelectedIndex];
 		}
 
 		private void hesap_Clicked(object sender, EventArgs e)

@@ -74,35 +74,30 @@ namespace DuctCalculation20201219
         private void cap1unitpicker_SelectedIndexChanged(object sender, EventArgs e)
         {
             Picker picker = (Picker)sender;
-            string colorName = picker.Items[picker.SelectedIndex];
             cap1unit = picker.Items[picker.SelectedIndex];
         }
 
         private void cap3unitpicker_SelectedIndexChanged(object sender, EventArgs e)
         {
             Picker picker = (Picker)sender;
-            string colorName = picker.Items[picker.SelectedIndex];
             cap3unit = picker.Items[picker.SelectedIndex];
         }
 
         private void debi1unitpicker_SelectedIndexChanged(object sender, EventArgs e)
         {
             Picker picker = (Picker)sender;
-            string colorName = picker.Items[picker.SelectedIndex];
             debi1unit = picker.Items[picker.SelectedIndex];
         }
 
         private void debi3unitpicker_SelectedIndexChanged(object sender, EventArgs e)
         {
             Picker picker = (Picker)sender;
-            string colorName = picker.Items[picker.SelectedIndex];
             debi3unit = picker.Items[picker.SelectedIndex];
         }
 
         private void kayipunitpicker_SelectedIndexChanged(object sender, EventArgs e)
         {
             Picker picker = (Picker)sender;
-            string colorName = picker.Items[picker.SelectedIndex];
             kayipunit = picker.Items[picker.SelectedIndex];
         }
 

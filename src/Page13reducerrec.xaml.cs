@@ -139,9 +139,6 @@ namespace DuctCalculation20201219
         private void lunitpicker_SelectedIndexChanged(object sender, EventArgs e)
         {
             Picker picker = (Picker)sender;
-            int selectedIndex = picker.SelectedIndex;
-            var item = picker.Items[picker.SelectedIndex];
-
             // The stored unit is the item text itself, so it must match the literals compared in
             // hesap_Clicked, such as "m3/h" and "inch".
             lunit = picker.Items[picker.SelectedIndex];
@@ -149,49 +146,31 @@ namespace DuctCalculation20201219
         private void a1kenarunitpicker_SelectedIndexChanged(object sender, EventArgs e)
         {
             Picker picker = (Picker)sender;
-            int selectedIndex = picker.SelectedIndex;
-            var item = picker.Items[picker.SelectedIndex];
-
             a1kenarunit = picker.Items[picker.SelectedIndex];
         }
         private void b1kenarunitpicker_SelectedIndexChanged(object sender, EventArgs e)
         {
             Picker picker = (Picker)sender;
-            int selectedIndex = picker.SelectedIndex;
-            var item = picker.Items[picker.SelectedIndex];
-
             b1kenarunit = picker.Items[picker.SelectedIndex];
         }
         private void a2kenarunitpicker_SelectedIndexChanged(object sender, EventArgs e)
         {
             Picker picker = (Picker)sender;
-            int selectedIndex = picker.SelectedIndex;
-            var item = picker.Items[picker.SelectedIndex];
-
             a2kenarunit = picker.Items[picker.SelectedIndex];
         }
         private void b2kenarunitpicker_SelectedIndexChanged(object sender, EventArgs e)
         {
             Picker picker = (Picker)sender;
-            int selectedIndex = picker.SelectedIndex;
-            var item = picker.Items[picker.SelectedIndex];
-
             b2kenarunit = picker.Items[picker.SelectedIndex];
         }
         private void debiunitpicker_SelectedIndexChanged(object sender, EventArgs e)
         {
             Picker picker = (Picker)sender;
-            int selectedIndex = picker.SelectedIndex;
-            var item = picker.Items[picker.SelectedIndex];
-
             debiunit = picker.Items[picker.SelectedIndex];
         }
         private void kayipunitpicker_SelectedIndexChanged(object sender, EventArgs e)
         {
             Picker picker = (Picker)sender;
-            int selectedIndex = picker.SelectedIndex;
-            var item = picker.Items[picker.SelectedIndex];
-
             kayipunit = picker.Items[picker.SelectedIndex];
         }
 

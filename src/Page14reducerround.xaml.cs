@@ -81,38 +81,28 @@ namespace DuctCalculation20201219
 		private void lunitpicker_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			Picker picker = (Picker)sender;
-			int selectedIndex = picker.SelectedIndex;
-			string selectedItem = picker.Items[picker.SelectedIndex];
-			lunit = picker.Items[selectedIndex];
+			lunit = picker.Items[picker.SelectedIndex];
 		}
 		private void cap1unitpicker_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			Picker picker = (Picker)sender;
-			int selectedIndex = picker.SelectedIndex;
-			string selectedItem = picker.Items[picker.SelectedIndex];
-			cap1unit = picker.Items[selectedIndex];
+			cap1unit = picker.Items[picker.SelectedIndex];
 		}
 
 		private void cap2unitpicker_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			Picker picker = (Picker)sender;
-			int selectedIndex = picker.SelectedIndex;
-			string selectedItem = picker.Items[picker.SelectedIndex];
-			cap2unit = picker.Items[selectedIndex];
+			cap2unit = picker.Items[picker.SelectedIndex];
 		}
 		private void debiunitpicker_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			Picker picker = (Picker)sender;
-			int selectedIndex = picker.SelectedIndex;
-			string selectedItem = picker.Items[picker.SelectedIndex];
-			debiunit = picker.Items[selectedIndex];
+			debiunit = picker.Items[picker.SelectedIndex];
 		}
 		private void kayipunitpicker_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			Picker picker = (Picker)sender;
-			int selectedIndex = picker.SelectedIndex;
-			string selectedItem = picker.Items[picker.SelectedIndex];
-			kayipunit = picker.Items[selectedIndex];
+			kayipunit = picker.Items[picker.SelectedIndex];
 		}
 #endregion
 		public double d1cap;

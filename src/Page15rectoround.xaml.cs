@@ -67,37 +67,27 @@ namespace DuctCalculation20201219
         private void a1kenarunitpicker_SelectedIndexChanged(object sender, EventArgs e)
         {
             var picker = (Picker)sender;
-            int selectedIndex = picker.SelectedIndex;
-
-            a1kenarunit = picker.Items[selectedIndex];
+            a1kenarunit = picker.Items[picker.SelectedIndex];
         }
         private void b1kenarunitpicker_SelectedIndexChanged(object sender, EventArgs e)
         {
             var picker = (Picker)sender;
-            int selectedIndex = picker.SelectedIndex;
-
-            b1kenarunit = picker.Items[selectedIndex];
+            b1kenarunit = picker.Items[picker.SelectedIndex];
         }
         private void cap2unitpicker_SelectedIndexChanged(object sender, EventArgs e)
         {
             var picker = (Picker)sender;
-            int selectedIndex = picker.SelectedIndex;
-
-            cap2unit = picker.Items[selectedIndex];
+            cap2unit = picker.Items[picker.SelectedIndex];
         }
         private void debiunitpicker_SelectedIndexChanged(object sender, EventArgs e)
         {
             var picker = (Picker)sender;
-            int selectedIndex = picker.SelectedIndex;
-
-            debiunit = picker.Items[selectedIndex];
+            debiunit = picker.Items[picker.SelectedIndex];
         }
         private void kayipunitpicker_SelectedIndexChanged(object sender, EventArgs e)
         {
             var picker = (Picker)sender;
-            int selectedIndex = picker.SelectedIndex;
-
-            kayipunit = picker.Items[selectedIndex];
+            kayipunit = picker.Items[picker.SelectedIndex];
         }
 
         private void hesap_Clicked(object sender, EventArgs e)

@@ -86,59 +86,52 @@ namespace DuctCalculation20201219
         private void lunitpicker_SelectedIndexChanged(object sender, EventArgs e)
         {
 
-            Picker item = (Picker)sender;
-            var selectedItem = item.Items[item.SelectedIndex];
-            lunit = (string)item.Items[item.SelectedIndex];
+            Picker picker = (Picker)sender;
+            lunit = picker.Items[picker.SelectedIndex];
 
         }
 
         private void a1kenarunitpicker_SelectedIndexChanged(object sender, EventArgs e)
         {
 
-            Picker item = (Picker)sender;
-            var selectedItem = item.Items[item.SelectedIndex];
-            a1kenarunit = (string)item.Items[item.SelectedIndex];
+            Picker picker = (Picker)sender;
+            a1kenarunit = picker.Items[picker.SelectedIndex];
         }
 
         private void b1kenarunitpicker_SelectedIndexChanged(object sender, EventArgs e)
         {
 
-            Picker item = (Picker)sender;
-            var selectedItem = item.Items[item.SelectedIndex];
-            b1kenarunit = (string)item.Items[item.SelectedIndex];
+            Picker picker = (Picker)sender;
+            b1kenarunit = picker.Items[picker.SelectedIndex];
         }
 
         private void a2kenarunitpicker_SelectedIndexChanged(object sender, EventArgs e)
         {
 
-            Picker item = (Picker)sender;
-            var selectedItem = item.Items[item.SelectedIndex];
-            a2kenarunit = (string)item.Items[item.SelectedIndex];
+            Picker picker = (Picker)sender;
+            a2kenarunit = picker.Items[picker.SelectedIndex];
         }
 
         private void b2kenarunitpicker_SelectedIndexChanged(object sender, EventArgs e)
         {
 
-            Picker item = (Picker)sender;
-            var selectedItem = item.Items[item.SelectedIndex];
-            b2kenarunit = (string)item.Items[item.SelectedIndex];
+            Picker picker = (Picker)sender;
+            b2kenarunit = picker.Items[picker.SelectedIndex];
         }
 
 
         private void debiunitpicker_SelectedIndexChanged(object sender, EventArgs e)
         {
 
-            Picker item = (Picker)sender;
-            var selectedItem = item.Items[item.SelectedIndex];
-            debiunit = (string)item.Items[item.SelectedIndex];
+            Picker picker = (Picker)sender;
+            debiunit = picker.Items[picker.SelectedIndex];
         }
 
         private void kayipunitpicker_SelectedIndexChanged(object sender, EventArgs e)
         {
 
-            Picker item = (Picker)sender;
-            var selectedItem = item.Items[item.SelectedIndex];
-            kayipunit = (string)item.Items[item.SelectedIndex];
+            Picker picker = (Picker)sender;
+            kayipunit = picker.Items[picker.SelectedIndex];
         }
 
 

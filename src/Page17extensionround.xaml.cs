@@ -79,32 +79,27 @@ namespace DuctCalculation20201219
         private void lunitpicker_SelectedIndexChanged(object sender, EventArgs e)
         {
             var picker = (Picker)sender;
-            string selectedItem = picker.Items[picker.SelectedIndex];
-            lunit = selectedItem;
+            lunit = picker.Items[picker.SelectedIndex];
         }
         private void cap1unitpicker_SelectedIndexChanged(object sender, EventArgs e)
         {
             var picker = (Picker)sender;
-            string selectedItem = picker.Items[picker.SelectedIndex];
-            cap1unit = selectedItem;
+            cap1unit = picker.Items[picker.SelectedIndex];
         }
         private void cap2unitpicker_SelectedIndexChanged(object sender, EventArgs e)
         {
             var picker = (Picker)sender;
-            string selectedItem = picker.Items[picker.SelectedIndex];
-            cap2unit = selectedItem;
+            cap2unit = picker.Items[picker.SelectedIndex];
         }
         private void debiunitpicker_SelectedIndexChanged(object sender, EventArgs e)
         {
             var picker = (Picker)sender;
-            string selectedItem = picker.Items[picker.SelectedIndex];
-            debiunit = selectedItem;
+            debiunit = picker.Items[picker.SelectedIndex];
         }
         private void kayipunitpicker_SelectedIndexChanged(object sender, EventArgs e)
         {
             var picker = (Picker)sender;
-            string selectedItem = picker.Items[picker.SelectedIndex];
-            kayipunit = selectedItem;
+            kayipunit = picker.Items[picker.SelectedIndex];
         }
 
         private void hesap_Clicked(object sender, EventArgs e)
