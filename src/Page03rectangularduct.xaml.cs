@@ -25,7 +25,7 @@ namespace DuctCalculation20201219
         {
             InitializeComponent();
 
-            dikdortgenkanal.Source = Xamarin.Forms.ImageSource.FromResource("DuctCalculation20201219.images.duzkanal.png", (System.Reflection.Assembly)null);
+            dikdortgenkanal.Source = ImageSource.FromResource("DuctCalculation20201219.images.duzkanal.png");
             Unit = unit;
             
             // Only the picker Title is set, not SelectedIndex. The unit fields are seeded here so
@@ -408,17 +408,17 @@ namespace DuctCalculation20201219
 
                     // B and Dortv are passed with whatever values the fields still hold. This
                     // block reads only dort, oranda and oranba back.
-                    Class9diameter dimensionC7 = new Class9diameter(kayip, debim3h, akenari, bkenari, Dortv);
+                    Class9diameter dimension = new Class9diameter(kayip, debim3h, akenari, bkenari, Dortv);
 
 
 
 
-                    Dort = dimensionC7.dort;
+                    Dort = dimension.dort;
 
 
 
-                    Oranda = dimensionC7.oranda;
-                    Oranba = dimensionC7.oranba;
+                    Oranda = dimension.oranda;
+                    Oranba = dimension.oranba;
 
 
                     // B is derived from A by the ratio returned, so B's units follow A's cm.
@@ -594,19 +594,19 @@ namespace DuctCalculation20201219
 
 
 
-                    Class9diameter dimensionC5 = new Class9diameter(kayip, debim3h, akenari, bkenari, Dortv);
-                    Dort = dimensionC5.dort;
+                    Class9diameter dimension = new Class9diameter(kayip, debim3h, akenari, bkenari, Dortv);
+                    Dort = dimension.dort;
 
 
                     // Dort1 to Dort4 are copied into fields but not used further on this page.
-                    Dort1 = dimensionC5.dort1;
-                    Dort2 = dimensionC5.dort2;
-                    Dort3 = dimensionC5.dort3;
-                    Dort4 = dimensionC5.dort4;
+                    Dort1 = dimension.dort1;
+                    Dort2 = dimension.dort2;
+                    Dort3 = dimension.dort3;
+                    Dort4 = dimension.dort4;
 
 
-                    Orandb = dimensionC5.orandb;
-                    Oranab = dimensionC5.oranab;
+                    Orandb = dimension.orandb;
+                    Oranab = dimension.oranab;
 
 
                     akenari = bkenari * Oranab;
@@ -764,12 +764,12 @@ namespace DuctCalculation20201219
 
                     // kayip and B are passed with whatever values they still hold. Only orandav
                     // and oranbav are read back.
-                    Class9diameter dimensionC9 = new Class9diameter(kayip, debim3h, akenari, bkenari, Dortv);
+                    Class9diameter dimension = new Class9diameter(kayip, debim3h, akenari, bkenari, Dortv);
 
 
 
-                    Orandav = dimensionC9.orandav;
-                    Oranbav = dimensionC9.oranbav;
+                    Orandav = dimension.orandav;
+                    Oranbav = dimension.oranbav;
 
 
                     bkenari = akenari * Oranbav;
@@ -955,13 +955,13 @@ namespace DuctCalculation20201219
                     Aes = debi / Vort;
                     Dortv = Math.Sqrt(4 * Aes / Math.PI) * 100;
 
-                    Class9diameter dimensionC9 = new Class9diameter(kayip, debim3h, akenari, bkenari, Dortv);
+                    Class9diameter dimension = new Class9diameter(kayip, debim3h, akenari, bkenari, Dortv);
 
 
 
 
-                    Orandbv = dimensionC9.orandbv;
-                    Oranabv = dimensionC9.oranabv;
+                    Orandbv = dimension.orandbv;
+                    Oranabv = dimension.oranabv;
 
 
                     akenari = bkenari * Oranabv;

@@ -1,4 +1,3 @@
-using System.Runtime.CompilerServices;
 using Xamarin.Forms.Xaml;
 
 namespace DuctCalculation20201219

@@ -2,7 +2,6 @@ using System;
 using System.Globalization;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using System.Diagnostics.CodeAnalysis;
 
 namespace DuctCalculation20201219
 {

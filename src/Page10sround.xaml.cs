@@ -179,12 +179,12 @@ namespace DuctCalculation20201219
                 // m. For example, 5 m/s in a 20 cm duct gives 5 * 0.2 * 1e6 / 15 ≈ 66667.
                 Re = Math.Round(Vort * (Dd / 100) * Math.Pow(10, 6) / 15);
 
-                Class4kenaroran hesap40 = new Class4kenaroran(KO);
-                KO1 = hesap40.kO1; KO2 = hesap40.kO2;
-                Class5caporan hesap50 = new Class5caporan(CO);
-                CO1 = hesap50.cO1; CO2 = hesap50.cO2;
-                Class6surkat hesap = new Class6surkat(KO1, KO2, CO1, CO2, KO, CO, Re);
-                Surkat = hesap.surkat;
+                Class4kenaroran hesapKO = new Class4kenaroran(KO);
+                KO1 = hesapKO.kO1; KO2 = hesapKO.kO2;
+                Class5caporan hesapCO = new Class5caporan(CO);
+                CO1 = hesapCO.cO1; CO2 = hesapCO.cO2;
+                Class6surkat hesapS = new Class6surkat(KO1, KO2, CO1, CO2, KO, CO, Re);
+                Surkat = hesapS.surkat;
                 // The core term is Surkat * 1.18 * V² / 2, a dynamic pressure with 1.18 standing
                 // for air density in kg/m³, scaled by Ss / Ll. For example, Surkat 0.5, V 5 m/s
                 // and Ss equal to Ll give 2 * (0.5 * 1.18 * 25 / 2) = 14.75 Pa.

@@ -259,7 +259,7 @@ namespace DuctCalculation20201219
 				entrykayip.Text = "!VALUES?";
 			}
 		}
-		private void Entry_TextChanged(Object sender, Xamarin.Forms.TextChangedEventArgs e)
+		private void Entry_TextChanged(object sender, TextChangedEventArgs e)
 		{
 			var entry = sender as Entry;
 
